@@ -8,7 +8,7 @@ public class FactorialTests
     [Fact]
     public void PrintsEveryFactorialFrom1To100()
     {
-        var start = new ProcessStartInfo("dotnet", "Factorial.dll")
+        ProcessStartInfo start = new ProcessStartInfo("dotnet", "Factorial.dll")
         {
             WorkingDirectory = AppContext.BaseDirectory,
             RedirectStandardInput = true,
