@@ -103,10 +103,10 @@ class Factorial
             firstNum = newNum;
         }
 
-        int end0 = firstNum.Length;
-        byte[] pivot = new byte[end0];
+        int length = firstNum.Length;
+        byte[] pivot = new byte[length];
         // Each sum is at most 18, which fits in a byte before carrying.
-        for (int i = end0; i > 0; i--)
+        for (int i = length; i > 0; i--)
         {
             pivot[i - 1] = (byte)(firstNum[i - 1] + secondNum[i - 1]);
         }
